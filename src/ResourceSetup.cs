@@ -1,0 +1,9 @@
+using UnityEngine;
+
+[System.Serializable]
+public class ResourceSetup  {
+
+    public string name;
+    public float value ;
+
+}
